@@ -1,0 +1,152 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.SQLite;
+using System.IO;
+using CCWin.SkinControl;
+using CCWin.Win32;
+using CCWin;
+using System.Diagnostics;
+
+#region 本地播放
+/// <summary>
+/// Static operations on locally stored items, identified by item id.
+/// </summary>
+internal sealed class ItemActions
+{
+    public ItemActions()
+    {
+
+    }
+    /// <summary>
+    /// 参数：本地影片的影片id
+    /// </summary>
+    internal static void OpenItem(int int_vodid)
+    {
+        try
+        {
+            // The stored path may be a file, which opens with its shell association, or a folder,
+            // which opens in FileBrowserForm. Errors are shown to the user and never reach the
+            // caller.
+            string local_path = AppPaths.PageRepository.GetLocalPath(int_vodid);
+            if (File.Exists(local_path))
+            {
+                Process.Start(local_path);
+            }
+            else if (Directory.Exists(local_path))
+            {
+               FileBrowserForm player= new FileBrowserForm(int_vodid);
+               player.Show();
+            }
+            else
+            {
+                MessageBox.Show(StringTable.str953_player_local_filenotexist);
+            }
+           
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message);
+
+        }
+   }
+
+    /// <summary>
+    /// 删除影片
+    /// </summary>
+    internal static bool DeleteItem(int int_vodid,bool checkBox_delfile,string filepath)
+    {
+        // The confirmation wording depends on whether the media file is deleted as well.
+        string message = StringTable.str930_delvod;
+        if (checkBox_delfile)
+        {
+            message = StringTable.str928_delvod_file;
+        }
+        if (MessageBox.Show(message, StringTable.str929_title, MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+        {
+            try
+            {
+                // The database row is removed first. The two cached files are best effort, and a
+                // failure on either leaves the row deletion in place.
+                AppPaths.PageRepository.DeleteVOD_Local(int_vodid);
+                try
+                {
+                    string path = AppSettings.Instance.imageFolder + StringTable.str018_Slash + int_vodid + StringTable.str008_extension;
+                    if (File.Exists(path))
+                        File.Delete(path);
+                }
+                catch (System.Exception)
+                {
+                }
+                try
+                {
+                    string path = AppSettings.Instance.optionE + StringTable.str018_Slash + int_vodid + StringTable.str007_extension;
+                    if (File.Exists(path))
+                        File.Delete(path);
+                }
+                catch (System.Exception)
+                {
+                }
+                // If deleting the media throws, the row and caches are already gone, yet the
+                // method returns false.
+                if (checkBox_delfile)
+                {
+                    if (File.Exists(filepath))
+                    {
+                        File.Delete(filepath);
+                    }
+                    else if (Directory.Exists(filepath))
+                    {
+                        Directory.Delete(filepath);
+                    }
+                }
+                return true;
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+        }
+        return false;
+    }
+
+
+    #region Image
+    /// <summary>
+    /// Floors the rating, then maps bands of two to badges. For example 7.9 gives 7 and level four,
+    /// and 10.9 gives 10 and level five. Below 1, from 11, or negative gives the default image.
+    /// </summary>
+    internal static Image GetLevelImage(decimal vod_rank)
+    {
+        decimal rank = Math.Floor(vod_rank);
+  
+        if (rank == decimal.One|| rank == 2)
+        {
+            return ImageResources.LevelOneImage();
+        }
+        else if (rank == 3|| rank == 4)
+        {
+            return ImageResources.LevelTwoImage();
+        }
+        else if (rank == 5 || rank == 6)
+        {
+            return ImageResources.LevelThreeImage();
+        }
+        else if (rank == 7 || rank == 8)
+        {
+            return ImageResources.LevelFourImage();
+        }
+        else if (rank == 9 || rank == 10)
+        {
+            return ImageResources.LevelFiveImage();
+        }
+        else
+        {
+            return ImageResources.DefaultLevelImage();
+        }
+      
+    }
+    #endregion
+}
+#endregion

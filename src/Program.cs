@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using System.Threading;
+
+static class Program
+{
+
+    public static EventWaitHandle SingleInstanceHandle;
+
+    [STAThread]
+    static void Main()
+    {
+        bool onlyOneNewCreated;
+
+        // Only the first process creates the named event. A later process signals it and exits
+        // without showing any UI. The static field keeps the handle open for the whole process.
+        SingleInstanceHandle = new EventWaitHandle(false, EventResetMode.AutoReset, StringTable.str0292_evenHandle, out onlyOneNewCreated);
+
+        if (!onlyOneNewCreated)                   //如果重复
+        {
+            SingleInstanceHandle.Set();           //激活已有实例
+        }
+        else
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            SplashForm ResSaveInfo = new SplashForm();
+            ResSaveInfo.ShowDialog();
+            Application.Run(new MainForm());
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using HtmlAgilityPack;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Data.SQLite;
+
+#region 启动界面
+/// <summary>
+/// Runs all startup initialization synchronously in Load. Setting DialogResult at the end closes
+/// this modal splash.
+/// </summary>
+public sealed class SplashForm : CCWin.CCSkinMain
+{
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.Label label_title;
+    private System.Windows.Forms.PictureBox pictureBox_logo;
+    private System.Windows.Forms.Label labelRessaveinfo;
+
+    public SplashForm()
+    {
+        InitializeComponent();
+    }
+    private void SkinWelcome_Load(object sender, EventArgs e)
+    {
+        // Lets the status label repaint before the blocking work that follows.
+        Application.DoEvents();
+        labelRessaveinfo.Text = StringTable.str082_version;
+        AppSettings.Instance = new AppSettings();
+        // Folder layout: optionC sits under the startup folder, optionD, imageFolder and optionE
+        // sit under optionC, and the database file optionF sits in optionD. The settings file
+        // optionG sits under optionA.
+        AppSettings.Instance.optionB = Application.StartupPath + StringTable.str018_Slash;
+        AppSettings.Instance.optionA = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + StringTable.str096_plus;
+        AppSettings.Instance.optionC = AppSettings.Instance.optionB + StringTable.str095_period;
+        AppSettings.Instance.optionD = AppSettings.Instance.optionC + StringTable.str015_html;
+        AppSettings.Instance.imageFolder = AppSettings.Instance.optionC + StringTable.str213_templet;
+        AppSettings.Instance.optionE = AppSettings.Instance.optionC + StringTable.str012_pic;
+        AppSettings.Instance.optionF = AppSettings.Instance.optionD + StringTable.str009_cover;
+        AppSettings.Instance.optionG = AppSettings.Instance.optionA + StringTable.str101_contribution;
+        AppSettings.Instance.settingsStore = new XmlConfigFile(AppSettings.Instance.optionG);
+
+        AppPaths.PageRepository = new AppPaths();
+        UserStore.instance = new UserStore();
+        Application.DoEvents();
+        labelRessaveinfo.Text = StringTable.str097_startowloading;
+
+        List<string> lists = new List<string>();
+        lists.Add(AppSettings.Instance.optionA);
+        lists.Add(AppSettings.Instance.optionC);
+        lists.Add(AppSettings.Instance.optionD);
+        lists.Add(AppSettings.Instance.imageFolder);
+        lists.Add(AppSettings.Instance.optionE);
+
+        // These folders must exist before the database file is created in optionD. CreateDirectory
+        // also creates any missing parents.
+        foreach (string item in lists)
+        {
+            if (!Directory.Exists(item))
+            {
+                Directory.CreateDirectory(item);
+            }
+        }
+     
+        // The connection string must be set before the file is created or any record is written.
+        SqliteHelper.SetConnectionString(AppSettings.Instance.optionF, string.Empty, 3);
+        if (!File.Exists(AppSettings.Instance.optionF))
+        {
+            SqliteHelper.CreateDatabaseFile(AppSettings.Instance.optionF);
+        }
+
+        SqliteHelper.UpdateRecord(StringTable.str102_str_useragreement, StringTable.str103_str_useragreement_subnode);
+        SqliteHelper.UpdateRecord(StringTable.str104_str_publicconfig, StringTable.str105_str_defaultPlayer);
+        // Without a settings file, the values from the AppSettings constructor stay in effect.
+        if (File.Exists(AppSettings.Instance.optionG))
+        {
+            AppSettings.Instance.LoadSettings();
+        }
+        AppState.LoadStatistics();
+        AppState.token = UserStore.instance.GetCurrentUser();
+        if (!string.IsNullOrWhiteSpace(AppState.token))
+        {
+            AppState.isActivated = true;
+        }
+        // Closing the splash returns control to Main, which then runs MainForm.
+        DialogResult = System.Windows.Forms.DialogResult.OK;
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && components != null)
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    private void InitializeComponent()
+    {
+        this.label_title = new System.Windows.Forms.Label();
+        this.pictureBox_logo = new System.Windows.Forms.PictureBox();
+        this.labelRessaveinfo = new System.Windows.Forms.Label();
+        ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // label_title
+        // 
+        this.label_title.AutoSize = true;
+        this.label_title.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.label_title.ForeColor = System.Drawing.Color.White;
+        this.label_title.Location = new System.Drawing.Point(7, 7);
+        this.label_title.Margin = new System.Windows.Forms.Padding(20);
+        this.label_title.Name = StringTable.LabelTitleName;
+        this.label_title.Size = new System.Drawing.Size(201, 22);
+        this.label_title.TabIndex = 0;
+        this.label_title.Text = StringTable.SplashTitleText;
+        // 
+        // pictureBox_logo
+        // 
+        this.pictureBox_logo.Image = ImageResources.SplashLogo();
+        this.pictureBox_logo.Location = new System.Drawing.Point(125, 55);
+        this.pictureBox_logo.Name = StringTable.PictureBoxName;
+        this.pictureBox_logo.Size = new System.Drawing.Size(150, 150);
+        this.pictureBox_logo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+        this.pictureBox_logo.TabIndex = 1;
+        this.pictureBox_logo.TabStop = false;
+        // 
+        // labelRessaveinfo
+        // 
+        this.labelRessaveinfo.Dock = System.Windows.Forms.DockStyle.Bottom;
+        this.labelRessaveinfo.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.labelRessaveinfo.ForeColor = System.Drawing.Color.White;
+        this.labelRessaveinfo.Location = new System.Drawing.Point(8, 229);
+        this.labelRessaveinfo.Name = StringTable.StatusLabelName;
+        this.labelRessaveinfo.Size = new System.Drawing.Size(384, 27);
+        this.labelRessaveinfo.TabIndex = 2;
+        this.labelRessaveinfo.Text = StringTable.StatusLabelText;
+        this.labelRessaveinfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // SplashForm
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.BackColor = System.Drawing.Color.SteelBlue;
+        this.CanResize = false;
+        this.ClientSize = new System.Drawing.Size(400, 260);
+        this.CloseBoxSize = new System.Drawing.Size(0, 0);
+        this.ControlBox = false;
+        this.Controls.Add(this.labelRessaveinfo);
+        this.Controls.Add(this.pictureBox_logo);
+        this.Controls.Add(this.label_title);
+        this.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+        this.MaximizeBox = false;
+        this.MinimizeBox = false;
+        this.Name = StringTable.SplashFormName;
+        this.Padding = new System.Windows.Forms.Padding(4, 4, 4, 0);
+        this.ShowDrawIcon = false;
+        this.ShowIcon = false;
+        this.ShowInTaskbar = false;
+        this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+        this.Text = string.Empty;
+        this.TopMost = true;
+        this.Load += new System.EventHandler(this.SkinWelcome_Load);
+        ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).EndInit();
+        this.ResumeLayout(false);
+        this.PerformLayout();
+    }
+}
+#endregion
