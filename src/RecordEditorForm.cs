@@ -110,8 +110,9 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
         base.Icon = ImageResources.AppIcon();
         this.recordId = recordId;
         // Cover file is named after the record id. For example, imageFolder "D:\img" and id 12
-        // give "D:\img\12-封面.jpg". ExtractFrameClick rebuilds the same path.
-        this.coverPath = AppSettings.Instance.imageFolder + @"\" + this.recordId + @"-封面.jpg";
+        // give "D:\img\12.jpg", the name FileBrowserForm and ItemActions use. ExtractFrameClick
+        // rebuilds the same path.
+        this.coverPath = AppSettings.Instance.imageFolder + @"\" + this.recordId + @".jpg";
         this.introPath = AppSettings.Instance.optionE + @"\" + this.recordId + StringTable.Get(-1871587099);
         this.mode = mode;
         switch (this.mode)
@@ -350,7 +351,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
         {
             if (System.IO.File.Exists(this.pathTextBox.Text))
             {
-                this.coverPath = AppSettings.Instance.imageFolder + @"\" + this.recordId.ToString() + @"-封面.jpg";
+                this.coverPath = AppSettings.Instance.imageFolder + @"\" + this.recordId.ToString() + @".jpg";
 
                 //截取视频时间的中间点
                 string imageTime = "00:00:44";

@@ -70,6 +70,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         if (!File.Exists(AppSettings.Instance.optionF))
         {
             SqliteHelper.CreateDatabaseFile(AppSettings.Instance.optionF);
+            SqliteHelper.ExecuteNonQuery2(AppPaths.Schema);
         }
 
         SqliteHelper.UpdateRecord(StringTable.str102_str_useragreement, StringTable.str103_str_useragreement_subnode);
