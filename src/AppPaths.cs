@@ -19,7 +19,8 @@ internal sealed class AppPaths
         "timedupdate text, isfolder text, root text, folder text, filekey text);" +
         "create table Content (type text, name text, time text, item text);" +
         "create table useragreement (subnode integer);" +
-        "create table publicconfig (defaultPlayer text);";
+        "create table publicconfig (defaultPlayer text);" +
+        "create table users (id integer primary key, token text);";
 
     internal string TableName = "records";
 
