@@ -88,7 +88,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
     /// <summary>
     /// 取名时跳过含这些关键字的片段
     /// </summary>
-    private string[] skipKeywords = @"cjpg|xml|ini|exe|msi".Split(';');
+    private string[] skipKeywords = @"cjpg|xml|ini|exe|msi".Split('|');
 
     /// <summary>
     /// 已保存

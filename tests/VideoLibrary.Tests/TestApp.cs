@@ -103,12 +103,12 @@ internal static class TestApp
     }
 
     /// <summary>Runs act once on the first visible form of type T, from inside its message loop.</summary>
-    internal static void WhenShown<T>(Action<T> act) where T : Form
+    internal static void WhenShown<T>(Action<T> act, Func<T, bool> match = null) where T : Form
     {
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (sender, e) =>
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
             if (form != null)
             {
                 timer.Stop();
