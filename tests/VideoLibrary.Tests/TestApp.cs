@@ -20,6 +20,11 @@ internal static class TestApp
     internal static void Start()
     {
         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        // Windows a previous test left open must not answer for this test's dialogs.
+        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+        {
+            form.Dispose();
+        }
         if (!started)
         {
             RunSplash();
