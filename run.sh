@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 
 missing=()
-for package in mono-complete xvfb xauth libsqlcipher0 ffmpeg; do
+for package in mono-complete xvfb xauth libsqlcipher0 ffmpeg fonts-wqy-microhei; do
     dpkg -s "$package" >/dev/null 2>&1 || missing+=("$package")
 done
 if [ ${#missing[@]} -gt 0 ]; then

@@ -92,6 +92,8 @@ namespace CCWin.SkinControl
 
         public SkinTextBox()
         {
+            // The skin draws a frame round the borderless inner box; a plain border stands in for it.
+            BorderStyle = BorderStyle.FixedSingle;
             SkinTxt = new SkinWaterTextBox();
             iconBox.Dock = DockStyle.Right;
             iconBox.Width = 24;
