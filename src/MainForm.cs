@@ -70,12 +70,20 @@ public sealed class MainForm : Skin_VS
     #region 操作
     private void AddFileClick(object sender, EventArgs e)
     {
-        ShowEditor(RecordEditorForm.EditorMode.Add, SqliteHelper.QueryInt("select ifnull(max(id), 0) + 1 from " + AppPaths.PageRepository.TableName));
+        ShowEditor(RecordEditorForm.EditorMode.Add, NewRecordId());
     }
 
     private void AddFolderClick(object sender, EventArgs e)
     {
-        ShowEditor(RecordEditorForm.EditorMode.AddFolder, SqliteHelper.QueryInt("select ifnull(max(id), 0) + 1 from " + AppPaths.PageRepository.TableName));
+        ShowEditor(RecordEditorForm.EditorMode.AddFolder, NewRecordId());
+    }
+
+    /// <summary>
+    /// One past the largest id.
+    /// </summary>
+    private static int NewRecordId()
+    {
+        return SqliteHelper.QueryInt("select ifnull(max(id), 0) + 1 from " + AppPaths.PageRepository.TableName);
     }
 
     private void EditClick(object sender, EventArgs e)
