@@ -174,8 +174,8 @@ public sealed class MainForm : Skin_VS
     }
 
     /// <summary>
-    /// Designer layout; both buttons sit at fixed positions and layout stays suspended until the
-    /// end.
+    /// Designer layout; both buttons sit docked in the bottom panel beside the figures, and layout
+    /// stays suspended until the end.
     /// </summary>
     private void InitializeComponent()
     {
