@@ -97,7 +97,7 @@ internal sealed class ItemActions
                     }
                     else if (Directory.Exists(filepath))
                     {
-                        Directory.Delete(filepath);
+                        Directory.Delete(filepath, true);
                     }
                 }
                 return true;

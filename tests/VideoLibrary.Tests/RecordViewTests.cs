@@ -91,5 +91,18 @@ public class RecordViewTests
         Assert.False(File.Exists(cover));
         Assert.False(File.Exists(intro));
         Assert.False(File.Exists(video));
+
+        string folder = TestApp.TempFolder();
+        File.WriteAllBytes(Path.Combine(folder, "a.mp4"), new byte[10]);
+        Directory.CreateDirectory(Path.Combine(folder, "sub"));
+        File.WriteAllBytes(Path.Combine(folder, "sub", "b.mkv"), new byte[10]);
+        int folderId = TestApp.NewId();
+        AppPaths.PageRepository.SaveRecord(folderId, "f", "", "", "", "", "", "", "", "", "", false, false, "", folder, "");
+        using (new MessageBoxes(DialogResult.Yes))
+        {
+            Assert.True(ItemActions.DeleteItem(folderId, true, folder));
+        }
+        Assert.Equal(0, TestApp.CountRows("records where id=" + folderId));
+        Assert.False(Directory.Exists(folder));
     }
 }
