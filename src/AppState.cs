@@ -68,7 +68,7 @@ sealed class AppState
                             fgd += yth.Second;
                             fgd += yth.Minute * 60;
                             fgd += yth.Hour * 3600;
-                            totalHours += fgd / 60 / 60;
+                            totalHours += fgd / 60.0 / 60;
                         }
                     }
                     catch (Exception)

@@ -64,8 +64,7 @@ public sealed class FileListForm : Skin_VS
         try
         {
             // Reading e.Result throws if DoWork failed, and a non-table result gives null. Either
-            // case lands in the empty catch, and finally still ends the update and re-enables the
-            // form.
+            // case shows its message, and finally still ends the update and re-enables the form.
             using (DataTable item = e.Result as DataTable)
             {
                 foreach (DataRow row in item.Rows)
@@ -90,8 +89,9 @@ public sealed class FileListForm : Skin_VS
                 }
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            MessageBox.Show(ex.Message);
         }
         finally
         {

@@ -39,8 +39,10 @@ public sealed class AboutForm : CCWin.Skin_VS
     private void skinButton_pay_Click(object sender, EventArgs e)
     {
         // ShowDialog is modal, so the About dialog stays blocked until the support dialog closes.
-        PaymentForm payment = new PaymentForm();
-        payment.ShowDialog();
+        using (PaymentForm payment = new PaymentForm())
+        {
+            payment.ShowDialog();
+        }
     }
     protected override void Dispose(bool disposing)
     {

@@ -197,7 +197,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
                 }
                 catch (Exception) { }
             }
-            else { MessageBox.Show(@"添加数据加载数据库失败"); base.Dispose(); }
+            else { MessageBox.Show(@"添加数据加载数据库失败"); this.Load += delegate { this.Close(); }; }
         }
         // Shows the stored tag in the info box. That text has no "://", so InfoFetchClick refuses
         // it until the user types a real address.
@@ -472,9 +472,10 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
     private void UpdateClick(object sender, EventArgs e)
     {
         // DialogResult.No is set only when DeleteItem reports success; otherwise the form stays
-        // open.
+        // open. Marking it saved keeps FormClosing's Rollback from replacing No with Cancel.
         if (ItemActions.DeleteItem(this.recordId, this.confirmCheckBox.Checked, this.pathTextBox.Text))
         {
+            this.saved = true;
             base.DialogResult = DialogResult.No;
         }
     }

@@ -165,7 +165,7 @@ internal sealed class SqliteHelper
     }
 
     /// <summary>
-    /// Returns rows inserted; maxId is read from users on the same connection and stays 0 when
+    /// Returns rows inserted; maxId is the rowid this connection last inserted and stays 0 when
     /// nothing was inserted.
     /// </summary>
     internal static int InsertRecord(string SQLString, out int maxId)
@@ -183,7 +183,7 @@ internal sealed class SqliteHelper
                     result = cmd.ExecuteNonQuery();
                     if (result > 0)
                     {
-                        cmd.CommandText = "select max(id) from users";
+                        cmd.CommandText = "select last_insert_rowid()";
                         maxId = System.Convert.ToInt32(cmd.ExecuteScalar());
                     }
                 }
@@ -339,7 +339,8 @@ internal sealed class SqliteHelper
         }
         catch (System.Exception)
         {
-
+            cmd.Dispose();
+            conn.Dispose();
             throw;
         }
     }

@@ -127,14 +127,17 @@ public class RecordEditorTests
         AppPaths.PageRepository.SaveRecord(id, "t", "", "", "", "", "", "", "", "", "", false, false, "", "/none.mp4", "");
         Assert.ThrowsAny<SQLiteException>(() => new RecordEditorForm(RecordEditorForm.EditorMode.Edit, id));
 
+        // The Edit constructor stops at its hidden query, so the mode is set on an Add form.
         RecordEditorForm editor = new RecordEditorForm(RecordEditorForm.EditorMode.Add, id);
-        editor.Show();
+        typeof(RecordEditorForm).GetField("mode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(editor, RecordEditorForm.EditorMode.Edit);
+        DialogResult result;
         using (new MessageBoxes(DialogResult.Yes))
         {
-            TestApp.Call(editor, "UpdateClick");
+            TestApp.WhenShown<RecordEditorForm>(form => TestApp.Call(form, "UpdateClick"));
+            result = editor.ShowDialog();
         }
 
-        Assert.Equal(DialogResult.No, editor.DialogResult);
+        Assert.Equal(DialogResult.No, result);
         Assert.Null(Row(id));
     }
 

@@ -49,7 +49,7 @@ public class StartupTests
     }
 
     [Fact]
-    public void StatisticsCountRecordsWholeHoursAndTheNumericColumn()
+    public void StatisticsCountRecordsHoursAndTheNumericColumn()
     {
         TestApp.Start();
         SqliteHelper.ExecuteNonQuery2("delete from records");
@@ -61,7 +61,7 @@ public class StartupTests
         AppState.LoadStatistics();
 
         Assert.Equal(2, AppState.recordCount);
-        Assert.Equal(3, AppState.totalHours);
+        Assert.Equal((5415 + 7800) / 3600.0, AppState.totalHours, 6);
         Assert.Equal(700, AppState.totalDuration);
     }
 
