@@ -40,7 +40,7 @@ sealed class AppState
         token = string.Empty;
         isActivated = false;
         // Derived by replacing one attribute token in the connection string text.
-        basePath = StringTable.str272_dbConnectionString.Replace(StringTable.str275_attribute, StringTable.str274_attribute);
+        basePath = StringTable.VideoPatterns.Replace(StringTable.PatternSeparator, StringTable.FilterSeparator);
     }
 
 
@@ -52,7 +52,7 @@ sealed class AppState
             recordCount = AppPaths.PageRepository.FriendChainCount();
             // Totals add to their current values without a reset, so calling this twice counts
             // every row twice.
-            using (DataTable dt1 = SqliteHelper.QueryTable((StringTable.str270_play_sql + AppPaths.PageRepository.PlayTable), new SQLiteParameter[] { }))
+            using (DataTable dt1 = SqliteHelper.QueryTable((StringTable.SelectAllFrom + AppPaths.PageRepository.PlayTable), new SQLiteParameter[] { }))
             {
                 foreach (DataRow playtime in dt1.Rows)
                 {
@@ -64,7 +64,7 @@ sealed class AppState
                             // Only the time-of-day part counts: 01:30:15 gives 5415 seconds, and
                             // the date is ignored. A value that fails to parse skips only this
                             // part of the row.
-                            DateTime yth = Convert.ToDateTime(playtime[StringTable.str258_internal_flag].ToString());
+                            DateTime yth = Convert.ToDateTime(playtime[StringTable.DurationColumn].ToString());
                             fgd += yth.Second;
                             fgd += yth.Minute * 60;
                             fgd += yth.Hour * 3600;
@@ -76,7 +76,7 @@ sealed class AppState
                     }
                     try
                     {
-                        string istr = playtime[StringTable.str268_internal_3].ToString();
+                        string istr = playtime[StringTable.SizeLimitColumn].ToString();
                         // Parsed with the current culture's number format. A bad value skips only
                         // this column for the row.
                         totalDuration += Convert.ToDouble(istr);

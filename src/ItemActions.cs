@@ -40,7 +40,7 @@ internal sealed class ItemActions
             }
             else
             {
-                MessageBox.Show(StringTable.str953_player_local_filenotexist);
+                MessageBox.Show(StringTable.LocalFileMissingText);
             }
            
         }
@@ -57,12 +57,12 @@ internal sealed class ItemActions
     internal static bool DeleteItem(int int_vodid,bool checkBox_delfile,string filepath)
     {
         // The confirmation wording depends on whether the media file is deleted as well.
-        string message = StringTable.str930_delvod;
+        string message = StringTable.DeleteRecordQuestion;
         if (checkBox_delfile)
         {
-            message = StringTable.str928_delvod_file;
+            message = StringTable.DeleteRecordAndFileQuestion;
         }
-        if (MessageBox.Show(message, StringTable.str929_title, MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+        if (MessageBox.Show(message, StringTable.DeleteConfirmTitle, MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
         {
             try
             {
@@ -71,7 +71,7 @@ internal sealed class ItemActions
                 AppPaths.PageRepository.DeleteVOD_Local(int_vodid);
                 try
                 {
-                    string path = AppSettings.Instance.imageFolder + StringTable.str018_Slash + int_vodid + StringTable.str008_extension;
+                    string path = AppSettings.Instance.imageFolder + StringTable.PathSeparator + int_vodid + StringTable.CoverExtension;
                     if (File.Exists(path))
                         File.Delete(path);
                 }
@@ -80,7 +80,7 @@ internal sealed class ItemActions
                 }
                 try
                 {
-                    string path = AppSettings.Instance.optionE + StringTable.str018_Slash + int_vodid + StringTable.str007_extension;
+                    string path = AppSettings.Instance.optionE + StringTable.PathSeparator + int_vodid + StringTable.IntroExtension;
                     if (File.Exists(path))
                         File.Delete(path);
                 }

@@ -129,7 +129,7 @@ public sealed class AboutForm : CCWin.Skin_VS
         this.skinButton_pay.Dock = System.Windows.Forms.DockStyle.Right;
         this.skinButton_pay.DownBack = null;
         this.skinButton_pay.FadeGlow = false;
-        this.skinButton_pay.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.skinButton_pay.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.skinButton_pay.ForeColor = System.Drawing.Color.White;
         this.skinButton_pay.GlowColor = System.Drawing.Color.SteelBlue;
         this.skinButton_pay.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -166,7 +166,7 @@ public sealed class AboutForm : CCWin.Skin_VS
         this.ClientSize = new System.Drawing.Size(425, 395);
         this.Controls.Add(this.skinButton_pay);
         this.Controls.Add(this.panel_info);
-        this.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.Font = new System.Drawing.Font(StringTable.FontName, 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.InnerBorderColor = System.Drawing.Color.White;
         this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
         this.MaximizeBox = false;
@@ -216,15 +216,15 @@ public sealed class PaymentForm : CCWin.Skin_VS
     private void skinRadioButton_vs_check_Click(object sender, EventArgs e)
     {
         this.pictureBox_money.Image = ImageResources.QrImage();
-        // str612_label_desc is a composite format string filled with one argument. A format item
+        // PaymentDescFormat is a composite format string filled with one argument. A format item
         // above {0} throws FormatException here.
-        this.label_desc.Text = string.Format(StringTable.str612_label_desc,StringTable.str609_zfb);
+        this.label_desc.Text = string.Format(StringTable.PaymentDescFormat,StringTable.AlipayName);
     }
 
     private void skinRadioButton_vs_uncheck_Click(object sender, EventArgs e)
     {
         this.pictureBox_money.Image = ImageResources.SecondOptionImage();
-        this.label_desc.Text = string.Format(StringTable.str612_label_desc,StringTable.str610_wx);
+        this.label_desc.Text = string.Format(StringTable.PaymentDescFormat,StringTable.WeChatName);
     }
 
     protected override void Dispose(bool disposing)
@@ -252,7 +252,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
         // label_title
         // 
         this.label_title.AutoSize = true;
-        this.label_title.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.label_title.Font = new System.Drawing.Font(StringTable.FontName, 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.label_title.ForeColor = System.Drawing.Color.Gray;
         this.label_title.Location = new System.Drawing.Point(31, 62);
         this.label_title.Name = StringTable.LabelTitleName;
@@ -298,7 +298,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
         // 
         // label_tip
         // 
-        this.label_tip.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.label_tip.Font = new System.Drawing.Font(StringTable.FontName, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.label_tip.ForeColor = System.Drawing.Color.Black;
         this.label_tip.Location = new System.Drawing.Point(31, 418);
         this.label_tip.Name = StringTable.LabelTipName;
@@ -309,7 +309,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
         // 
         // label_desc
         // 
-        this.label_desc.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.label_desc.Font = new System.Drawing.Font(StringTable.FontName, 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.label_desc.ForeColor = System.Drawing.Color.Gray;
         this.label_desc.Location = new System.Drawing.Point(31, 521);
         this.label_desc.Name = StringTable.LabelDescName;
@@ -334,7 +334,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
         this.Controls.Add(this.skinRadioButton_vs_uncheck);
         this.Controls.Add(this.skinRadioButton_vs_check);
         this.Controls.Add(this.label_title);
-        this.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.InnerBorderColor = System.Drawing.Color.White;
         this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
         this.MaximizeBox = false;

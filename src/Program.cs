@@ -14,7 +14,7 @@ static class Program
 
         // Only the first process creates the named event. A later process signals it and exits
         // without showing any UI. The static field keeps the handle open for the whole process.
-        SingleInstanceHandle = new EventWaitHandle(false, EventResetMode.AutoReset, StringTable.str0292_evenHandle, out onlyOneNewCreated);
+        SingleInstanceHandle = new EventWaitHandle(false, EventResetMode.AutoReset, StringTable.SingleInstanceEventName, out onlyOneNewCreated);
 
         if (!onlyOneNewCreated)                   //如果重复
         {

@@ -28,25 +28,25 @@ public sealed class SplashForm : CCWin.CCSkinMain
     {
         // Lets the status label repaint before the blocking work that follows.
         Application.DoEvents();
-        labelRessaveinfo.Text = StringTable.str082_version;
+        labelRessaveinfo.Text = StringTable.CheckingVersionText;
         AppSettings.Instance = new AppSettings();
         // Folder layout: optionC sits under the startup folder, optionD, imageFolder and optionE
         // sit under optionC, and the database file optionF sits in optionD. The settings file
         // optionG sits under optionA.
-        AppSettings.Instance.optionB = Application.StartupPath + StringTable.str018_Slash;
-        AppSettings.Instance.optionA = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + StringTable.str096_plus;
-        AppSettings.Instance.optionC = AppSettings.Instance.optionB + StringTable.str095_period;
-        AppSettings.Instance.optionD = AppSettings.Instance.optionC + StringTable.str015_html;
-        AppSettings.Instance.imageFolder = AppSettings.Instance.optionC + StringTable.str213_templet;
-        AppSettings.Instance.optionE = AppSettings.Instance.optionC + StringTable.str012_pic;
-        AppSettings.Instance.optionF = AppSettings.Instance.optionD + StringTable.str009_cover;
-        AppSettings.Instance.optionG = AppSettings.Instance.optionA + StringTable.str101_contribution;
+        AppSettings.Instance.optionB = Application.StartupPath + StringTable.PathSeparator;
+        AppSettings.Instance.optionA = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + StringTable.AppDataFolderName;
+        AppSettings.Instance.optionC = AppSettings.Instance.optionB + StringTable.DataFolderName;
+        AppSettings.Instance.optionD = AppSettings.Instance.optionC + StringTable.DatabaseFolderName;
+        AppSettings.Instance.imageFolder = AppSettings.Instance.optionC + StringTable.CoverFolderName;
+        AppSettings.Instance.optionE = AppSettings.Instance.optionC + StringTable.IntroFolderName;
+        AppSettings.Instance.optionF = AppSettings.Instance.optionD + StringTable.DatabaseFileName;
+        AppSettings.Instance.optionG = AppSettings.Instance.optionA + StringTable.SettingsFileName;
         AppSettings.Instance.settingsStore = new XmlConfigFile(AppSettings.Instance.optionG);
 
         AppPaths.PageRepository = new AppPaths();
         UserStore.instance = new UserStore();
         Application.DoEvents();
-        labelRessaveinfo.Text = StringTable.str097_startowloading;
+        labelRessaveinfo.Text = StringTable.LoadingDataText;
 
         List<string> lists = new List<string>();
         lists.Add(AppSettings.Instance.optionA);
@@ -73,8 +73,8 @@ public sealed class SplashForm : CCWin.CCSkinMain
             SqliteHelper.ExecuteNonQuery2(AppPaths.Schema);
         }
 
-        SqliteHelper.UpdateRecord(StringTable.str102_str_useragreement, StringTable.str103_str_useragreement_subnode);
-        SqliteHelper.UpdateRecord(StringTable.str104_str_publicconfig, StringTable.str105_str_defaultPlayer);
+        SqliteHelper.UpdateRecord(StringTable.AgreementTable, StringTable.AgreementReset);
+        SqliteHelper.UpdateRecord(StringTable.PublicConfigTable, StringTable.DefaultPlayerReset);
         // Without a settings file, the values from the AppSettings constructor stay in effect.
         if (File.Exists(AppSettings.Instance.optionG))
         {
@@ -110,7 +110,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         // label_title
         // 
         this.label_title.AutoSize = true;
-        this.label_title.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.label_title.Font = new System.Drawing.Font(StringTable.FontName, 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.label_title.ForeColor = System.Drawing.Color.White;
         this.label_title.Location = new System.Drawing.Point(7, 7);
         this.label_title.Margin = new System.Windows.Forms.Padding(20);
@@ -132,7 +132,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         // labelRessaveinfo
         // 
         this.labelRessaveinfo.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.labelRessaveinfo.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.labelRessaveinfo.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.labelRessaveinfo.ForeColor = System.Drawing.Color.White;
         this.labelRessaveinfo.Location = new System.Drawing.Point(8, 229);
         this.labelRessaveinfo.Name = StringTable.StatusLabelName;
@@ -153,7 +153,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         this.Controls.Add(this.labelRessaveinfo);
         this.Controls.Add(this.pictureBox_logo);
         this.Controls.Add(this.label_title);
-        this.Font = new System.Drawing.Font(StringTable.str422_FontNmae, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
         this.MaximizeBox = false;
         this.MinimizeBox = false;

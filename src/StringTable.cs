@@ -19,47 +19,47 @@ internal static class StringTable
         return nu(id);
     }
 
-    // Paths. Folders that others join to with str018_Slash carry no trailing separator.
-    internal const string str018_Slash = "\\";
-    internal const string str096_plus = "\\VideoLibrary\\";
-    internal const string str095_period = "data\\";
-    internal const string str015_html = "db\\";
-    internal const string str213_templet = "cover";
-    internal const string str012_pic = "intro";
-    internal const string str009_cover = "library.db";
-    internal const string str101_contribution = "settings.xml";
-    internal const string str008_extension = ".jpg";
-    internal const string str007_extension = ".txt";
+    // Paths. Folders that others join to with PathSeparator carry no trailing separator.
+    internal const string PathSeparator = "\\";
+    internal const string AppDataFolderName = "\\VideoLibrary\\";
+    internal const string DataFolderName = "data\\";
+    internal const string DatabaseFolderName = "db\\";
+    internal const string CoverFolderName = "cover";
+    internal const string IntroFolderName = "intro";
+    internal const string DatabaseFileName = "library.db";
+    internal const string SettingsFileName = "settings.xml";
+    internal const string CoverExtension = ".jpg";
+    internal const string IntroExtension = ".txt";
 
-    // The video file patterns: str272 with str275 replaced by str274 (AppState.basePath).
-    internal const string str272_dbConnectionString = "*.3g2|*.3gp|*.amv|*.asf|*.avi|*.dat|*.divx|*.dv|*.dvr-ms|*.evo|*.f4v|*.flv|*.gxf|*.ifo|*.iso|*.m1v|*.m2p|*.m2t|*.m2ts|*.m2v|*.m4v|*.mjpg|*.mkv|*.mod|*.mov|*.mp2v|*.mp4|*.mpe|*.mpeg|*.mpg|*.mpv|*.mts|*.mxf|*.nsv|*.ogg|*.ogm|*.ogv|*.qt|*.rm|*.rmvb|*.rv|*.swf|*.tod|*.tp|*.trp|*.ts|*.vob|*.vro|*.webm|*.wm|*.wmv|*.wtv|*.xvid|*.yuv";
-    internal const string str275_attribute = "|";
-    internal const string str274_attribute = ";";
+    // The video file patterns; AppState.videoPatterns joins them with FilterSeparator.
+    internal const string VideoPatterns = "*.3g2|*.3gp|*.amv|*.asf|*.avi|*.dat|*.divx|*.dv|*.dvr-ms|*.evo|*.f4v|*.flv|*.gxf|*.ifo|*.iso|*.m1v|*.m2p|*.m2t|*.m2ts|*.m2v|*.m4v|*.mjpg|*.mkv|*.mod|*.mov|*.mp2v|*.mp4|*.mpe|*.mpeg|*.mpg|*.mpv|*.mts|*.mxf|*.nsv|*.ogg|*.ogm|*.ogv|*.qt|*.rm|*.rmvb|*.rv|*.swf|*.tod|*.tp|*.trp|*.ts|*.vob|*.vro|*.webm|*.wm|*.wmv|*.wtv|*.xvid|*.yuv";
+    internal const string PatternSeparator = "|";
+    internal const string FilterSeparator = ";";
 
     // Statistics: the query put before AppPaths.PlayTable, and the two columns it reads.
-    internal const string str270_play_sql = "select * from ";
-    internal const string str258_internal_flag = "mediainfo";
-    internal const string str268_internal_3 = "sizelimit";
+    internal const string SelectAllFrom = "select * from ";
+    internal const string DurationColumn = "mediainfo";
+    internal const string SizeLimitColumn = "sizelimit";
 
     // The two updates run at every start: table, then set clause.
-    internal const string str102_str_useragreement = "useragreement";
-    internal const string str103_str_useragreement_subnode = "subnode=0";
-    internal const string str104_str_publicconfig = "publicconfig";
-    internal const string str105_str_defaultPlayer = "defaultPlayer=''";
+    internal const string AgreementTable = "useragreement";
+    internal const string AgreementReset = "subnode=0";
+    internal const string PublicConfigTable = "publicconfig";
+    internal const string DefaultPlayerReset = "defaultPlayer=''";
 
-    internal const string str0292_evenHandle = "VideoLibrary.SingleInstance";
-    internal const string str422_FontNmae = "微软雅黑";
-    internal const string str082_version = "正在检查版本……";
-    internal const string str097_startowloading = "正在加载数据……";
+    internal const string SingleInstanceEventName = "VideoLibrary.SingleInstance";
+    internal const string FontName = "微软雅黑";
+    internal const string CheckingVersionText = "正在检查版本……";
+    internal const string LoadingDataText = "正在加载数据……";
 
-    internal const string str953_player_local_filenotexist = "本地文件不存在";
-    internal const string str930_delvod = "确定删除这条记录吗？";
-    internal const string str928_delvod_file = "确定删除这条记录，并删除本地文件吗？";
-    internal const string str929_title = "删除确认";
+    internal const string LocalFileMissingText = "本地文件不存在";
+    internal const string DeleteRecordQuestion = "确定删除这条记录吗？";
+    internal const string DeleteRecordAndFileQuestion = "确定删除这条记录，并删除本地文件吗？";
+    internal const string DeleteConfirmTitle = "删除确认";
 
-    internal const string str612_label_desc = "请使用{0}扫码支持";
-    internal const string str609_zfb = "支付宝";
-    internal const string str610_wx = "微信";
+    internal const string PaymentDescFormat = "请使用{0}扫码支持";
+    internal const string AlipayName = "支付宝";
+    internal const string WeChatName = "微信";
 
     // Control names and texts of SplashForm, AboutForm and PaymentForm.
     internal const string SplashFormName = "SplashForm";
@@ -90,5 +90,5 @@ internal static class StringTable
     internal const string FirstOptionName = "skinRadioButton_vs_check";
     internal const string SecondOptionName = "skinRadioButton_vs_uncheck";
     // Paired with the first option, which the designer checks.
-    internal static readonly string PaymentDescText = string.Format(str612_label_desc, str609_zfb);
+    internal static readonly string PaymentDescText = string.Format(PaymentDescFormat, AlipayName);
 }

@@ -57,7 +57,7 @@ public class RecordViewTests
             Assert.True(Directory.Exists(folder));
 
             ItemActions.OpenItem(id);
-            Assert.True(boxes.Shown(StringTable.str953_player_local_filenotexist));
+            Assert.True(boxes.Shown(StringTable.LocalFileMissingText));
         }
         main.Close();
     }
@@ -78,7 +78,7 @@ public class RecordViewTests
         using (MessageBoxes boxes = new MessageBoxes(DialogResult.No))
         {
             Assert.False(ItemActions.DeleteItem(id, true, video));
-            Assert.True(boxes.Shown(StringTable.str928_delvod_file));
+            Assert.True(boxes.Shown(StringTable.DeleteRecordAndFileQuestion));
         }
         Assert.Equal(1, TestApp.CountRows("records where id=" + id));
         Assert.True(File.Exists(cover));
