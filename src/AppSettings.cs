@@ -10,17 +10,17 @@ internal sealed class AppSettings
 
     private const string SettingsSection = "settings";
 
-    internal string optionA;
-    internal string optionB;
-    internal string optionC;
-    internal string optionD;
-    internal string optionE;
-    internal string optionF;
-    internal string optionG;
+    internal string appDataFolder;
+    internal string startupFolder;
+    internal string dataFolder;
+    internal string databaseFolder;
+    internal string introFolder;
+    internal string databaseFile;
+    internal string settingsFile;
     internal string imageFolder;
 
     /// <summary>
-    /// The XML file optionG that SettingEntries are loaded from and saved to.
+    /// The XML file (settingsFile) that SettingEntries are loaded from and saved to.
     /// </summary>
     internal XmlConfigFile settingsStore;
 

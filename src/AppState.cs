@@ -12,7 +12,7 @@ sealed class AppState
 
 
     internal static int recordCount;
-    internal static double totalDuration;
+    internal static double totalSizeLimit;
     internal static double totalHours;
 
 
@@ -21,7 +21,7 @@ sealed class AppState
     internal static bool isActivated;
 
 
-    internal static string basePath;
+    internal static string videoPatterns;
 
     public AppState()
     {
@@ -35,12 +35,12 @@ sealed class AppState
     {
         records = null;
         recordCount = 0;
-        totalDuration = 0;
+        totalSizeLimit = 0;
         totalHours = 0;
         token = string.Empty;
         isActivated = false;
-        // Derived by replacing one attribute token in the connection string text.
-        basePath = StringTable.VideoPatterns.Replace(StringTable.PatternSeparator, StringTable.FilterSeparator);
+        // The video file patterns joined with ';', as a file dialog's filter takes them.
+        videoPatterns = StringTable.VideoPatterns.Replace(StringTable.PatternSeparator, StringTable.FilterSeparator);
     }
 
 
@@ -52,23 +52,23 @@ sealed class AppState
             recordCount = AppPaths.PageRepository.FriendChainCount();
             // Totals add to their current values without a reset, so calling this twice counts
             // every row twice.
-            using (DataTable dt1 = SqliteHelper.QueryTable((StringTable.SelectAllFrom + AppPaths.PageRepository.PlayTable), new SQLiteParameter[] { }))
+            using (DataTable table = SqliteHelper.QueryTable(StringTable.SelectAllFrom + AppPaths.PageRepository.TableName, new SQLiteParameter[] { }))
             {
-                foreach (DataRow playtime in dt1.Rows)
+                foreach (DataRow row in table.Rows)
                 {
-                    int fgd = 0;
+                    int seconds = 0;
                     try
                     {
-                        if (playtime != null)
+                        if (row != null)
                         {
                             // Only the time-of-day part counts: 01:30:15 gives 5415 seconds, and
                             // the date is ignored. A value that fails to parse skips only this
                             // part of the row.
-                            DateTime yth = Convert.ToDateTime(playtime[StringTable.DurationColumn].ToString());
-                            fgd += yth.Second;
-                            fgd += yth.Minute * 60;
-                            fgd += yth.Hour * 3600;
-                            totalHours += fgd / 60.0 / 60;
+                            DateTime duration = Convert.ToDateTime(row[StringTable.DurationColumn].ToString());
+                            seconds += duration.Second;
+                            seconds += duration.Minute * 60;
+                            seconds += duration.Hour * 3600;
+                            totalHours += seconds / 60.0 / 60;
                         }
                     }
                     catch (Exception)
@@ -76,10 +76,10 @@ sealed class AppState
                     }
                     try
                     {
-                        string istr = playtime[StringTable.SizeLimitColumn].ToString();
+                        string sizeLimit = row[StringTable.SizeLimitColumn].ToString();
                         // Parsed with the current culture's number format. A bad value skips only
                         // this column for the row.
-                        totalDuration += Convert.ToDouble(istr);
+                        totalSizeLimit += Convert.ToDouble(sizeLimit);
                     }
                     catch (Exception)
                     {

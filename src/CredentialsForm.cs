@@ -69,7 +69,7 @@ public sealed class CredentialsForm : CCWin.Skin_VS
 		{
 			// Passing true lets a copy whose timestamped name already exists replace that file
 			// rather than throw.
-			System.IO.File.Copy(AppSettings.Instance.optionD + StringTable.nu(-1871580556), AppSettings.Instance.optionD + StringTable.nu(-1871587312) + DateTime.Now.ToString(StringTable.nu(-1871581033)) + StringTable.nu(-1871577244), true);
+			System.IO.File.Copy(AppSettings.Instance.databaseFolder + StringTable.nu(-1871580556), AppSettings.Instance.databaseFolder + StringTable.nu(-1871587312) + DateTime.Now.ToString(StringTable.nu(-1871581033)) + StringTable.nu(-1871577244), true);
 			System.Windows.Forms.MessageBox.Show(StringTable.nu(-1871577226));
 		}
 		catch (Exception)

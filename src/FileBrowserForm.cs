@@ -39,7 +39,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
 
             foreach( String filepath in 我的文件 ) {
                 // The extension is lower-cased and keeps its dot, e.g. ".mkv".
-                if( AppState.basePath.Contains( Path.GetExtension( filepath ).ToLower() ) == true ) {
+                if( AppState.videoPatterns.Contains( Path.GetExtension( filepath ).ToLower() ) == true ) {
                     添加( filepath , is目录下的第几个电影 );
                     ++is目录下的第几个电影;
                 }
@@ -170,7 +170,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
         }
 
         try {
-            String 记事位置 = AppSettings.Instance.optionE + "\\" + 我的记录ID + ".txt";
+            String 记事位置 = AppSettings.Instance.introFolder + "\\" + 我的记录ID + ".txt";
 
             if( File.Exists( 记事位置 ) == true ) {
                 using( StreamReader 读以地址 = new StreamReader( 记事位置 ) ) {

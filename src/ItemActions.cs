@@ -80,7 +80,7 @@ internal sealed class ItemActions
                 }
                 try
                 {
-                    string path = AppSettings.Instance.optionE + StringTable.PathSeparator + int_vodid + StringTable.IntroExtension;
+                    string path = AppSettings.Instance.introFolder + StringTable.PathSeparator + int_vodid + StringTable.IntroExtension;
                     if (File.Exists(path))
                         File.Delete(path);
                 }

@@ -32,7 +32,7 @@ public sealed class MainForm : Skin_VS
     private void MainForm_Load(object sender, EventArgs e)
     {
         // Figures as counted at startup, and whether this copy is activated.
-        this.statisticsLabel.Text = string.Format("记录数：{0}    时长：{1} 小时    总计：{2}    {3}", AppState.recordCount, AppState.totalHours, AppState.totalDuration, AppState.isActivated ? "已激活" : "未激活");
+        this.statisticsLabel.Text = string.Format("记录数：{0}    时长：{1} 小时    总计：{2}    {3}", AppState.recordCount, AppState.totalHours, AppState.totalSizeLimit, AppState.isActivated ? "已激活" : "未激活");
         LoadRecords();
         // A second start sets the handle; the running window then comes to the front.
         ThreadPool.RegisterWaitForSingleObject(Program.SingleInstanceHandle, (state, timedOut) => this.BeginInvoke(new Action(this.ShowFront)), null, Timeout.Infinite, false);

@@ -113,7 +113,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
         // give "D:\img\12.jpg", the name FileBrowserForm and ItemActions use. ExtractFrameClick
         // rebuilds the same path.
         this.coverPath = AppSettings.Instance.imageFolder + @"\" + this.recordId + @".jpg";
-        this.introPath = AppSettings.Instance.optionE + @"\" + this.recordId + StringTable.Get(-1871587099);
+        this.introPath = AppSettings.Instance.introFolder + @"\" + this.recordId + StringTable.Get(-1871587099);
         this.mode = mode;
         switch (this.mode)
         {
@@ -409,7 +409,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
                 Multiselect = false,
 
                 //过滤文件后缀
-                Filter = @"视频压缩包(常用压缩包)|" + AppState.basePath,
+                Filter = @"视频压缩包(常用压缩包)|" + AppState.videoPatterns,
             };
 
             if (dlg.ShowDialog() == DialogResult.OK)

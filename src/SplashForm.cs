@@ -30,18 +30,18 @@ public sealed class SplashForm : CCWin.CCSkinMain
         Application.DoEvents();
         labelRessaveinfo.Text = StringTable.CheckingVersionText;
         AppSettings.Instance = new AppSettings();
-        // Folder layout: optionC sits under the startup folder, optionD, imageFolder and optionE
-        // sit under optionC, and the database file optionF sits in optionD. The settings file
-        // optionG sits under optionA.
-        AppSettings.Instance.optionB = Application.StartupPath + StringTable.PathSeparator;
-        AppSettings.Instance.optionA = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + StringTable.AppDataFolderName;
-        AppSettings.Instance.optionC = AppSettings.Instance.optionB + StringTable.DataFolderName;
-        AppSettings.Instance.optionD = AppSettings.Instance.optionC + StringTable.DatabaseFolderName;
-        AppSettings.Instance.imageFolder = AppSettings.Instance.optionC + StringTable.CoverFolderName;
-        AppSettings.Instance.optionE = AppSettings.Instance.optionC + StringTable.IntroFolderName;
-        AppSettings.Instance.optionF = AppSettings.Instance.optionD + StringTable.DatabaseFileName;
-        AppSettings.Instance.optionG = AppSettings.Instance.optionA + StringTable.SettingsFileName;
-        AppSettings.Instance.settingsStore = new XmlConfigFile(AppSettings.Instance.optionG);
+        // Folder layout: dataFolder sits under the startup folder, databaseFolder, imageFolder and
+        // introFolder sit under dataFolder, and databaseFile sits in databaseFolder. settingsFile
+        // sits under appDataFolder.
+        AppSettings.Instance.startupFolder = Application.StartupPath + StringTable.PathSeparator;
+        AppSettings.Instance.appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + StringTable.AppDataFolderName;
+        AppSettings.Instance.dataFolder = AppSettings.Instance.startupFolder + StringTable.DataFolderName;
+        AppSettings.Instance.databaseFolder = AppSettings.Instance.dataFolder + StringTable.DatabaseFolderName;
+        AppSettings.Instance.imageFolder = AppSettings.Instance.dataFolder + StringTable.CoverFolderName;
+        AppSettings.Instance.introFolder = AppSettings.Instance.dataFolder + StringTable.IntroFolderName;
+        AppSettings.Instance.databaseFile = AppSettings.Instance.databaseFolder + StringTable.DatabaseFileName;
+        AppSettings.Instance.settingsFile = AppSettings.Instance.appDataFolder + StringTable.SettingsFileName;
+        AppSettings.Instance.settingsStore = new XmlConfigFile(AppSettings.Instance.settingsFile);
 
         AppPaths.PageRepository = new AppPaths();
         UserStore.instance = new UserStore();
@@ -49,14 +49,14 @@ public sealed class SplashForm : CCWin.CCSkinMain
         labelRessaveinfo.Text = StringTable.LoadingDataText;
 
         List<string> lists = new List<string>();
-        lists.Add(AppSettings.Instance.optionA);
-        lists.Add(AppSettings.Instance.optionC);
-        lists.Add(AppSettings.Instance.optionD);
+        lists.Add(AppSettings.Instance.appDataFolder);
+        lists.Add(AppSettings.Instance.dataFolder);
+        lists.Add(AppSettings.Instance.databaseFolder);
         lists.Add(AppSettings.Instance.imageFolder);
-        lists.Add(AppSettings.Instance.optionE);
+        lists.Add(AppSettings.Instance.introFolder);
 
-        // These folders must exist before the database file is created in optionD. CreateDirectory
-        // also creates any missing parents.
+        // These folders must exist before the database file is created in databaseFolder.
+        // CreateDirectory also creates any missing parents.
         foreach (string item in lists)
         {
             if (!Directory.Exists(item))
@@ -66,17 +66,17 @@ public sealed class SplashForm : CCWin.CCSkinMain
         }
      
         // The connection string must be set before the file is created or any record is written.
-        SqliteHelper.SetConnectionString(AppSettings.Instance.optionF, string.Empty, 3);
-        if (!File.Exists(AppSettings.Instance.optionF))
+        SqliteHelper.SetConnectionString(AppSettings.Instance.databaseFile, string.Empty, 3);
+        if (!File.Exists(AppSettings.Instance.databaseFile))
         {
-            SqliteHelper.CreateDatabaseFile(AppSettings.Instance.optionF);
+            SqliteHelper.CreateDatabaseFile(AppSettings.Instance.databaseFile);
             SqliteHelper.ExecuteNonQuery2(AppPaths.Schema);
         }
 
         SqliteHelper.UpdateRecord(StringTable.AgreementTable, StringTable.AgreementReset);
         SqliteHelper.UpdateRecord(StringTable.PublicConfigTable, StringTable.DefaultPlayerReset);
         // Without a settings file, the values from the AppSettings constructor stay in effect.
-        if (File.Exists(AppSettings.Instance.optionG))
+        if (File.Exists(AppSettings.Instance.settingsFile))
         {
             AppSettings.Instance.LoadSettings();
         }

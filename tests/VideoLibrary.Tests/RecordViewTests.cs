@@ -71,7 +71,7 @@ public class RecordViewTests
         int id = TestApp.NewId();
         AppPaths.PageRepository.SaveRecord(id, "t", "", "", "", "", "", "", "", "", "", false, false, "", video, "");
         string cover = AppSettings.Instance.imageFolder + "\\" + id + ".jpg";
-        string intro = AppSettings.Instance.optionE + "\\" + id + ".txt";
+        string intro = AppSettings.Instance.introFolder + "\\" + id + ".txt";
         File.WriteAllText(cover, "c");
         File.WriteAllText(intro, "i");
 

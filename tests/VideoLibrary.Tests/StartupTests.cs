@@ -15,14 +15,14 @@ public class StartupTests
     {
         TestApp.Start();
         // Under Mono the joined paths are file names beside each other, not nested folders.
-        File.Delete(AppSettings.Instance.optionF);
+        File.Delete(AppSettings.Instance.databaseFile);
         Directory.Delete(AppSettings.Instance.imageFolder, true);
 
         TestApp.RunSplash();
 
         Assert.True(Directory.Exists(AppSettings.Instance.imageFolder));
-        Assert.True(Directory.Exists(AppSettings.Instance.optionE));
-        byte[] header = File.ReadAllBytes(AppSettings.Instance.optionF).Take(15).ToArray();
+        Assert.True(Directory.Exists(AppSettings.Instance.introFolder));
+        byte[] header = File.ReadAllBytes(AppSettings.Instance.databaseFile).Take(15).ToArray();
         Assert.NotEqual("SQLite format 3", Encoding.ASCII.GetString(header));
         Assert.Equal(0, AppState.recordCount);
         Assert.Equal(0, TestApp.CountRows("Content"));
@@ -56,13 +56,13 @@ public class StartupTests
         AppPaths.PageRepository.SaveRecord(1, "a", "", "", "", "", "", "", "01:30:15", "700", "", false, false, "", "/a.mp4", "");
         AppPaths.PageRepository.SaveRecord(2, "b", "", "", "", "", "", "", "02:10:00", "bad", "", false, false, "", "/b.mp4", "");
         AppState.totalHours = 0;
-        AppState.totalDuration = 0;
+        AppState.totalSizeLimit = 0;
 
         AppState.LoadStatistics();
 
         Assert.Equal(2, AppState.recordCount);
         Assert.Equal((5415 + 7800) / 3600.0, AppState.totalHours, 6);
-        Assert.Equal(700, AppState.totalDuration);
+        Assert.Equal(700, AppState.totalSizeLimit);
     }
 
     [Fact]
