@@ -24,11 +24,7 @@ internal sealed class AppPaths
 
     internal string TableName = "records";
 
-    internal string 列表ID { get { return TableName; } }
-
-    internal string PlayTable { get { return TableName; } }
-
-    internal int FriendChainCount()
+    internal int CountRecords()
     {
         return SqliteHelper.QueryInt("select count(*) from " + TableName);
     }
@@ -54,7 +50,7 @@ internal sealed class AppPaths
     /// </summary>
     internal void SaveRecord(int id, string title, string quality, string releaseInfo, string region, string language, string year, string note, string mediaInfo, string sizeLimit, string sourceTag, bool timedUpdate, bool isFolder, string root, string folder, string fileKey)
     {
-        SqliteHelper.ExecuteNonQuery2("insert or replace into " + TableName +
+        SqliteHelper.ExecuteNonQuery("insert or replace into " + TableName +
             " (id, title, quality, releaseinfo, region, language, year, note, mediainfo, sizelimit, sourcetag, timedupdate, isfolder, root, folder, filekey)" +
             " values (@id, @title, @quality, @releaseinfo, @region, @language, @year, @note, @mediainfo, @sizelimit, @sourcetag, @timedupdate, @isfolder, @root, @folder, @filekey)",
             new SQLiteParameter("@id", id), new SQLiteParameter("@title", title), new SQLiteParameter("@quality", quality),
@@ -68,10 +64,5 @@ internal sealed class AppPaths
     internal int DeleteRecord(int id)
     {
         return SqliteHelper.DeleteRecord(TableName, id.ToString());
-    }
-
-    internal int DeleteVOD_Local(int id)
-    {
-        return DeleteRecord(id);
     }
 }

@@ -49,7 +49,7 @@ sealed class AppState
     {
         try
         {
-            recordCount = AppPaths.PageRepository.FriendChainCount();
+            recordCount = AppPaths.PageRepository.CountRecords();
             // Totals add to their current values without a reset, so calling this twice counts
             // every row twice.
             using (DataTable table = SqliteHelper.QueryTable(StringTable.SelectAllFrom + AppPaths.PageRepository.TableName, new SQLiteParameter[] { }))

@@ -98,7 +98,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
         // 删除以前的图片资源
         封面图片框.Image = null;
 
-        using( DataTable 数据库返回的结果集 = SqliteHelper.QueryTable( "select *from " + AppPaths.PageRepository.列表ID + " where id = " + 我的记录ID , new SQLiteParameter[0] ) ) {
+        using( DataTable 数据库返回的结果集 = SqliteHelper.QueryTable( "select *from " + AppPaths.PageRepository.TableName + " where id = " + 我的记录ID , new SQLiteParameter[0] ) ) {
 
             if( 数据库返回的结果集.Rows.Count > 0 ) {
 
@@ -162,7 +162,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
             String 图片位置 = AppSettings.Instance.imageFolder + "\\" + 我的记录ID + ".jpg";
 
             if( File.Exists( 图片位置 ) == true ) {
-                封面图片框.Image = FileShell.MemoryMap( 图片位置 );
+                封面图片框.Image = FileShell.LoadImage( 图片位置 );
             }
         }
         catch( Exception ) {

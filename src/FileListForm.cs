@@ -144,7 +144,7 @@ public sealed class FileListForm : Skin_VS
                 // Index 3 is the item key, added fourth on load but never shown, since only three
                 // columns exist. The load order of sub-items must stay name, short name, time,
                 // item.
-                SqliteHelper.ExecuteNonQuery2("Delete From Content Where type='bearFilm' and item=@item;", new SQLiteParameter[] { new SQLiteParameter("@item", item.SubItems[3].Text) });
+                SqliteHelper.ExecuteNonQuery("Delete From Content Where type='bearFilm' and item=@item;", new SQLiteParameter[] { new SQLiteParameter("@item", item.SubItems[3].Text) });
                 // This line runs only when the delete did not throw, so a failed row stays listed
                 // and the loop goes on.
                 this.listView1.Items.Remove(item);

@@ -24,11 +24,6 @@ internal static class FileShell
         }
     }
 
-    internal static Image MemoryMap(string path)
-    {
-        return LoadImage(path);
-    }
-
     /// <summary>
     /// 打开文件所在的文件夹
     /// </summary>

@@ -68,7 +68,7 @@ internal sealed class ItemActions
             {
                 // The database row is removed first. The two cached files are best effort, and a
                 // failure on either leaves the row deletion in place.
-                AppPaths.PageRepository.DeleteVOD_Local(int_vodid);
+                AppPaths.PageRepository.DeleteRecord(int_vodid);
                 try
                 {
                     string path = AppSettings.Instance.imageFolder + StringTable.PathSeparator + int_vodid + StringTable.CoverExtension;

@@ -70,7 +70,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         if (!File.Exists(AppSettings.Instance.databaseFile))
         {
             SqliteHelper.CreateDatabaseFile(AppSettings.Instance.databaseFile);
-            SqliteHelper.ExecuteNonQuery2(AppPaths.Schema);
+            SqliteHelper.ExecuteNonQuery(AppPaths.Schema);
         }
 
         SqliteHelper.UpdateRecord(StringTable.AgreementTable, StringTable.AgreementReset);

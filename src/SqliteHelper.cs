@@ -135,7 +135,7 @@ internal sealed class SqliteHelper
     /// </summary> 
     /// <param name="SQLString">SQL语句</param> 
     /// <returns>影响的记录数</returns> 
-    internal static int ExecuteNonQuery2(string SQLString, params SQLiteParameter[] cmdParms)
+    internal static int ExecuteNonQuery(string SQLString, params SQLiteParameter[] cmdParms)
     {
         int result;
         using (var sqliteConnection = new SQLiteConnection(ConnectionString))

@@ -36,7 +36,7 @@ internal static class StringTable
     internal const string PatternSeparator = "|";
     internal const string FilterSeparator = ";";
 
-    // Statistics: the query put before AppPaths.PlayTable, and the two columns it reads.
+    // Statistics: the query put before AppPaths.TableName, and the two columns it reads.
     internal const string SelectAllFrom = "select * from ";
     internal const string DurationColumn = "mediainfo";
     internal const string SizeLimitColumn = "sizelimit";

@@ -19,7 +19,7 @@ internal sealed class UserStore
                 // swallowed so the token write is still tried.
                 if (Convert.ToInt32(SqliteHelper.QueryScalar(StringTable.nu(-1871582550), new System.Data.SQLite.SQLiteParameter[0])) < 1)
                 {
-                    SqliteHelper.ExecuteNonQuery2(string.Format(StringTable.nu(-1871582583), new object[0]), new System.Data.SQLite.SQLiteParameter[0]);
+                    SqliteHelper.ExecuteNonQuery(string.Format(StringTable.nu(-1871582583), new object[0]), new System.Data.SQLite.SQLiteParameter[0]);
                 }
             }
             catch (Exception)
@@ -29,7 +29,7 @@ internal sealed class UserStore
             // null becomes empty.
             string escapedToken = (token ?? string.Empty).Replace("'", "''");
             // AppState.token changes only when at least one row was affected.
-            if (SqliteHelper.ExecuteNonQuery2(string.Format(StringTable.nu(-1871582863), escapedToken), new System.Data.SQLite.SQLiteParameter[0]) > 0)
+            if (SqliteHelper.ExecuteNonQuery(string.Format(StringTable.nu(-1871582863), escapedToken), new System.Data.SQLite.SQLiteParameter[0]) > 0)
             {
                 AppState.token = token;
                 return true;

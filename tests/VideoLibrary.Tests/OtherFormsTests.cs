@@ -9,8 +9,8 @@ public class OtherFormsTests
     public void BlockedTitlesLoadInTheBackgroundAndTickedRowsAreDeleted()
     {
         TestApp.Start();
-        SqliteHelper.ExecuteNonQuery2("delete from Content");
-        SqliteHelper.ExecuteNonQuery2("insert into Content (type, name, time, item) values ('bearFilm', '/films/Movie.mkv', '2020', 'k1'), ('bearFilm', '/films/Other.mkv', '2021', 'k2'), ('other', '/films/Kept.mkv', '2022', 'k3')");
+        SqliteHelper.ExecuteNonQuery("delete from Content");
+        SqliteHelper.ExecuteNonQuery("insert into Content (type, name, time, item) values ('bearFilm', '/films/Movie.mkv', '2020', 'k1'), ('bearFilm', '/films/Other.mkv', '2021', 'k2'), ('other', '/films/Kept.mkv', '2022', 'k3')");
         FileListForm form = new FileListForm();
         form.Show();
         ListView list = TestApp.Field<ListView>(form, "listView1");

@@ -52,7 +52,7 @@ public class StartupTests
     public void StatisticsCountRecordsHoursAndTheNumericColumn()
     {
         TestApp.Start();
-        SqliteHelper.ExecuteNonQuery2("delete from records");
+        SqliteHelper.ExecuteNonQuery("delete from records");
         AppPaths.PageRepository.SaveRecord(1, "a", "", "", "", "", "", "", "01:30:15", "700", "", false, false, "", "/a.mp4", "");
         AppPaths.PageRepository.SaveRecord(2, "b", "", "", "", "", "", "", "02:10:00", "bad", "", false, false, "", "/b.mp4", "");
         AppState.totalHours = 0;
