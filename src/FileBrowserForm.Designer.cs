@@ -398,7 +398,7 @@ public sealed partial class FileBrowserForm {
         // 封面图片框
         //
         封面图片框.BackColor = Color.Gainsboro;
-        封面图片框.BackgroundImage = ImageResources.GetBitmapJz();
+        封面图片框.BackgroundImage = ImageResources.MessageImage();
         封面图片框.BackgroundImageLayout = ImageLayout.Stretch;
         封面图片框.Dock = DockStyle.Fill;
         封面图片框.ImageLocation = string.Empty;

@@ -398,7 +398,7 @@ internal sealed class ImageResources
         resourceCulture = value;
     }
 
-    internal static System.Drawing.Bitmap GetBitmapXz()
+    internal static System.Drawing.Bitmap AddItemImage()
     {
         // A missing key returns null and the cast passes it through. A resource of another type
         // throws InvalidCastException.
@@ -418,19 +418,19 @@ internal sealed class ImageResources
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJp()
+    internal static System.Drawing.Bitmap CloseImage()
     {
         object obj = GetResourceManager().GetObject("close", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJq()
+    internal static System.Drawing.Bitmap WriteImage()
     {
         object obj = GetResourceManager().GetObject("write", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJr()
+    internal static System.Drawing.Bitmap LikeTagImage()
     {
         object obj = GetResourceManager().GetObject("LikeTag", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
@@ -450,85 +450,85 @@ internal sealed class ImageResources
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJt()
+    internal static System.Drawing.Bitmap PlayImage()
     {
         object obj = GetResourceManager().GetObject("Play", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJu()
+    internal static System.Drawing.Bitmap CollTagImage()
     {
         object obj = GetResourceManager().GetObject("CollTag", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJv()
+    internal static System.Drawing.Bitmap NoVodImage()
     {
         object obj = GetResourceManager().GetObject("NoVod", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJw()
+    internal static System.Drawing.Bitmap DislikeImage()
     {
         object obj = GetResourceManager().GetObject("Dislike", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJx()
+    internal static System.Drawing.Bitmap LikeImage()
     {
         object obj = GetResourceManager().GetObject("Like", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJy()
+    internal static System.Drawing.Bitmap WindowsImage()
     {
         object obj = GetResourceManager().GetObject("Windows", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapJz()
+    internal static System.Drawing.Bitmap MessageImage()
     {
         object obj = GetResourceManager().GetObject("Message", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKa()
+    internal static System.Drawing.Bitmap Like1Image()
     {
         object obj = GetResourceManager().GetObject("Like1", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKb()
+    internal static System.Drawing.Bitmap Like2Image()
     {
         object obj = GetResourceManager().GetObject("Like2", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKc()
+    internal static System.Drawing.Bitmap LinkImage()
     {
         object obj = GetResourceManager().GetObject("Link", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKd()
+    internal static System.Drawing.Bitmap TrueAdImage()
     {
         object obj = GetResourceManager().GetObject("TrueAd", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKe()
+    internal static System.Drawing.Bitmap UpdateImage()
     {
         object obj = GetResourceManager().GetObject("update", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKf()
+    internal static System.Drawing.Bitmap PayTimeImage()
     {
         object obj = GetResourceManager().GetObject("pay_time", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKg()
+    internal static System.Drawing.Bitmap PayGoldImage()
     {
         object obj = GetResourceManager().GetObject("pay_gold", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
@@ -570,13 +570,13 @@ internal sealed class ImageResources
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKn()
+    internal static System.Drawing.Bitmap Top6Image()
     {
         object obj = GetResourceManager().GetObject("top6", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 
-    internal static System.Drawing.Bitmap GetBitmapKo()
+    internal static System.Drawing.Bitmap Top8Image()
     {
         object obj = GetResourceManager().GetObject("top8", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));

@@ -201,7 +201,7 @@ public sealed class MainForm : Skin_VS
         this.skinButton1.Font = new Font("", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         this.skinButton1.ForeColor = Color.White;
         this.skinButton1.GlowColor = Color.SteelBlue;
-        this.skinButton1.Image = ImageResources.GetBitmapKg();
+        this.skinButton1.Image = ImageResources.PayGoldImage();
         this.skinButton1.ImageAlign = ContentAlignment.MiddleLeft;
         this.skinButton1.IsDrawBorder = false;
         this.skinButton1.IsDrawGlass = false;

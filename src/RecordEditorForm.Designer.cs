@@ -112,7 +112,7 @@ partial class RecordEditorForm : CCWin.Skin_VS
         // coverPicture
         // 
         this.coverPicture.BackColor = System.Drawing.Color.WhiteSmoke;
-        this.coverPicture.BackgroundImage = ImageResources.GetBitmapJz();
+        this.coverPicture.BackgroundImage = ImageResources.MessageImage();
         this.coverPicture.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
         this.coverPicture.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.coverPicture.Location = new System.Drawing.Point(5, 6);
@@ -179,7 +179,7 @@ partial class RecordEditorForm : CCWin.Skin_VS
         this.pathTextBox.BackColor = System.Drawing.Color.Transparent;
         this.pathTextBox.DownBack = null;
         this.pathTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.pathTextBox.Icon = ImageResources.GetBitmapJr();
+        this.pathTextBox.Icon = ImageResources.LikeTagImage();
         this.pathTextBox.IconIsButton = true;
         this.pathTextBox.IconMouseState = CCWin.SkinClass.ControlState.Normal;
         this.pathTextBox.IsPasswordChat = '\0';
@@ -965,7 +965,7 @@ partial class RecordEditorForm : CCWin.Skin_VS
         // 
         // switchPicture
         // 
-        this.switchPicture.Image = ImageResources.GetBitmapJu();
+        this.switchPicture.Image = ImageResources.CollTagImage();
         this.switchPicture.Location = new System.Drawing.Point(3, 6);
         this.switchPicture.Name = "开关";
         this.switchPicture.Size = new System.Drawing.Size(24, 24);

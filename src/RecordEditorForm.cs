@@ -522,8 +522,8 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
     /// </summary>
     private void TimedUpdateCheckedChanged(object sender, EventArgs e)
     {
-        if (this.timedUpdateCheckBox.Checked) { this.switchPicture.Image = ImageResources.GetBitmapJw(); }
-        else { this.switchPicture.Image = ImageResources.GetBitmapJu(); }
+        if (this.timedUpdateCheckBox.Checked) { this.switchPicture.Image = ImageResources.DislikeImage(); }
+        else { this.switchPicture.Image = ImageResources.CollTagImage(); }
     }
 
     /// <summary>

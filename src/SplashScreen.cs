@@ -54,7 +54,7 @@ public sealed class SplashScreen : CCSkinMain
 		this.messageLabel.TabIndex = 1;
 		this.messageLabel.Text = StringTable.nu(-1871581761);
 		this.loadingPicture.BackColor = Color.Transparent;
-		this.loadingPicture.Image = ImageResources.GetBitmapJy();
+		this.loadingPicture.Image = ImageResources.WindowsImage();
 		this.loadingPicture.Location = new Point(15, 13);
 		this.loadingPicture.Name = StringTable.nu(-1871581812);
 		this.loadingPicture.Size = new Size(31, 31);
