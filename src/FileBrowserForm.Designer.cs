@@ -9,7 +9,7 @@ public sealed partial class FileBrowserForm {
     private System.ComponentModel.IContainer components;
     private Panel 详细信息面板;
     private Panel 文字信息面板;
-    private RichTextBox 简介图片;
+    private RichTextBox 简介文字;
     private Panel 简介标题面板;
     private Label 影片简介;
     private Panel 国语名面板;
@@ -61,7 +61,7 @@ public sealed partial class FileBrowserForm {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( FileBrowserForm ) );
         详细信息面板 = new Panel();
         文字信息面板 = new Panel();
-        简介图片 = new RichTextBox();
+        简介文字 = new RichTextBox();
         简介标题面板 = new Panel();
         影片简介 = new Label();
         国语名面板 = new Panel();
@@ -131,7 +131,7 @@ public sealed partial class FileBrowserForm {
         //
         // 文字信息面板
         //
-        文字信息面板.Controls.Add( 简介图片 );
+        文字信息面板.Controls.Add( 简介文字 );
         文字信息面板.Controls.Add( 简介标题面板 );
         文字信息面板.Controls.Add( 国语名面板 );
         文字信息面板.Controls.Add( 粤语名面板 );
@@ -146,21 +146,21 @@ public sealed partial class FileBrowserForm {
         文字信息面板.Size = new Size( 556 , 270 );
         文字信息面板.TabIndex = 2;
         //
-        // 简介图片
+        // 简介文字
         //
-        简介图片.BackColor = SystemColors.InactiveBorder;
-        简介图片.BorderStyle = BorderStyle.None;
-        简介图片.Cursor = Cursors.Arrow;
-        简介图片.Dock = DockStyle.Fill;
-        简介图片.ForeColor = SystemColors.WindowFrame;
-        简介图片.Location = new Point( 8 , 161 );
-        简介图片.Margin = new Padding( 10 );
-        简介图片.Name = "简介图片";
-        简介图片.ReadOnly = true;
-        简介图片.ShortcutsEnabled = false;
-        简介图片.Size = new Size( 548 , 109 );
-        简介图片.TabIndex = 4;
-        简介图片.Text = "暂无简介";
+        简介文字.BackColor = SystemColors.InactiveBorder;
+        简介文字.BorderStyle = BorderStyle.None;
+        简介文字.Cursor = Cursors.Arrow;
+        简介文字.Dock = DockStyle.Fill;
+        简介文字.ForeColor = SystemColors.WindowFrame;
+        简介文字.Location = new Point( 8 , 161 );
+        简介文字.Margin = new Padding( 10 );
+        简介文字.Name = "简介图片";
+        简介文字.ReadOnly = true;
+        简介文字.ShortcutsEnabled = false;
+        简介文字.Size = new Size( 548 , 109 );
+        简介文字.TabIndex = 4;
+        简介文字.Text = "暂无简介";
         //
         // 简介标题面板
         //
@@ -588,14 +588,14 @@ public sealed partial class FileBrowserForm {
         播放菜单项.Name = "播放菜单项";
         播放菜单项.Size = new Size( 172 , 22 );
         播放菜单项.Text = "播放";
-        播放菜单项.Click += new EventHandler( 电影双击事件响应 );
+        播放菜单项.Click += new EventHandler( 播放菜单点击 );
         //
         // 打开文件夹菜单项
         //
         打开文件夹菜单项.Name = "打开文件夹菜单项";
         打开文件夹菜单项.Size = new Size( 172 , 22 );
         打开文件夹菜单项.Text = "打开所在文件夹";
-        打开文件夹菜单项.Click += new EventHandler( 更换图片 );
+        打开文件夹菜单项.Click += new EventHandler( 打开所在文件夹 );
         //
         // 路径列表
         //
@@ -611,7 +611,7 @@ public sealed partial class FileBrowserForm {
         路径列表.View = View.Details;
         路径列表.SelectedIndexChanged += new EventHandler( 电影列表选择事件发生 );
         路径列表.MouseDoubleClick += new MouseEventHandler( 双击打开点击响应 );
-        路径列表.MouseDown += new MouseEventHandler( 菜单片名函数 );
+        路径列表.MouseDown += new MouseEventHandler( 右键显示菜单 );
         //
         // 列
         //
@@ -639,7 +639,7 @@ public sealed partial class FileBrowserForm {
         this.Padding = new Padding( 4 , 4 , 4 , 0 );
         this.Text = "影片详细";
         this.TitleColor = Color.White;
-        this.Load += new EventHandler( MyForm_Load );
+        this.Load += new EventHandler( FileBrowserForm_Load );
         详细信息面板.ResumeLayout( false );
         文字信息面板.ResumeLayout( false );
         简介标题面板.ResumeLayout( false );

@@ -35,13 +35,13 @@ public sealed partial class FileBrowserForm : Skin_VS {
             
             // Numbering starts at 1 and counts only the files that pass the filter, so skipped
             // files leave no gaps.
-            Int32 is目录下的第几个电影 = 1;
+            Int32 目录下的第几个电影 = 1;
 
             foreach( String filepath in 我的文件 ) {
                 // The extension is lower-cased and keeps its dot, e.g. ".mkv".
                 if( AppState.videoPatterns.Contains( Path.GetExtension( filepath ).ToLower() ) == true ) {
-                    添加( filepath , is目录下的第几个电影 );
-                    ++is目录下的第几个电影;
+                    添加( filepath , 目录下的第几个电影 );
+                    ++目录下的第几个电影;
                 }
             }
         }
@@ -88,7 +88,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
             
         }
     }
-    void MyForm_Load( Object sender , EventArgs e ) {
+    void FileBrowserForm_Load( Object sender , EventArgs e ) {
 
     }
     //-----------------------------
@@ -120,7 +120,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
                     // The rating is floored, e.g. "7.8" becomes 7. Empty or non-numeric text
                     // throws and falls back to level 0.
                     Decimal 底数分数 = Math.Floor( Convert.ToDecimal( 评分文字.Text ) );
-                    星星组合.Image = ItemActions.GetLevelImage( ( Int32 )底数分数 );
+                    星星组合.Image = ItemActions.GetLevelImage( 底数分数 );
                 }
                 catch( Exception  ) {
                     星星组合.Image = ItemActions.GetLevelImage( 0.0M );
@@ -173,15 +173,15 @@ public sealed partial class FileBrowserForm : Skin_VS {
             String 记事位置 = AppSettings.Instance.introFolder + "\\" + 我的记录ID + ".txt";
 
             if( File.Exists( 记事位置 ) == true ) {
-                using( StreamReader 读以地址 = new StreamReader( 记事位置 ) ) {
-                    简介图片.Text = 读以地址.ReadToEnd();
-                    读以地址.Close();
-                    读以地址.Dispose();
+                using( StreamReader 简介读取器 = new StreamReader( 记事位置 ) ) {
+                    简介文字.Text = 简介读取器.ReadToEnd();
+                    简介读取器.Close();
+                    简介读取器.Dispose();
                 }
             }
             else {
                 // Clearing here replaces the designer text "暂无简介".
-                简介图片.Text = String.Empty;
+                简介文字.Text = String.Empty;
             }
         }
         catch( Exception ) {
@@ -191,7 +191,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
     //-------------------------
     // 菜单：播放选中的电影
     // ------------------------
-    void 电影双击事件响应( object sender , EventArgs e ) {
+    void 播放菜单点击( object sender , EventArgs e ) {
         // With nothing selected, SelectedItems[0] throws and the click does nothing.
         try {
             // 根据当前指向的行列表对象的播放地址 启动播放
@@ -221,7 +221,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
     }
 
     // 右键点击列表 显示上下文菜单
-    void 菜单片名函数( object sender , MouseEventArgs e ) {
+    void 右键显示菜单( object sender , MouseEventArgs e ) {
         if( e.Button == MouseButtons.Right ) {
             上下文菜单资源.Show( Control.MousePosition );
         } // end if
@@ -240,7 +240,7 @@ public sealed partial class FileBrowserForm : Skin_VS {
     //----------------
     // 打开所在文件夹
     //--------------
-    void 更换图片( object sender , EventArgs e ) {
+    void 打开所在文件夹( object sender , EventArgs e ) {
         // 根据当前指向的行列表对象的播放地址 启动系统
         try {
             FileShell.打开文件夹( 路径列表.SelectedItems[0].SubItems[3].Text );
