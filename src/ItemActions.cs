@@ -21,21 +21,21 @@ internal sealed class ItemActions
     /// <summary>
     /// 参数：本地影片的影片id
     /// </summary>
-    internal static void OpenItem(int int_vodid)
+    internal static void OpenItem(int recordId)
     {
         try
         {
             // The stored path may be a file, which opens with its shell association, or a folder,
             // which opens in FileBrowserForm. Errors are shown to the user and never reach the
             // caller.
-            string local_path = AppPaths.PageRepository.GetLocalPath(int_vodid);
+            string local_path = AppPaths.PageRepository.GetLocalPath(recordId);
             if (File.Exists(local_path))
             {
                 Process.Start(local_path);
             }
             else if (Directory.Exists(local_path))
             {
-               FileBrowserForm player= new FileBrowserForm(int_vodid);
+               FileBrowserForm player= new FileBrowserForm(recordId);
                player.Show();
             }
             else
@@ -54,11 +54,11 @@ internal sealed class ItemActions
     /// <summary>
     /// 删除影片
     /// </summary>
-    internal static bool DeleteItem(int int_vodid,bool checkBox_delfile,string filepath)
+    internal static bool DeleteItem(int recordId,bool deleteFile,string filepath)
     {
         // The confirmation wording depends on whether the media file is deleted as well.
         string message = StringTable.DeleteRecordQuestion;
-        if (checkBox_delfile)
+        if (deleteFile)
         {
             message = StringTable.DeleteRecordAndFileQuestion;
         }
@@ -68,10 +68,10 @@ internal sealed class ItemActions
             {
                 // The database row is removed first. The two cached files are best effort, and a
                 // failure on either leaves the row deletion in place.
-                AppPaths.PageRepository.DeleteRecord(int_vodid);
+                AppPaths.PageRepository.DeleteRecord(recordId);
                 try
                 {
-                    string path = AppSettings.Instance.imageFolder + StringTable.PathSeparator + int_vodid + StringTable.CoverExtension;
+                    string path = AppSettings.Instance.imageFolder + StringTable.PathSeparator + recordId + StringTable.CoverExtension;
                     if (File.Exists(path))
                         File.Delete(path);
                 }
@@ -80,7 +80,7 @@ internal sealed class ItemActions
                 }
                 try
                 {
-                    string path = AppSettings.Instance.introFolder + StringTable.PathSeparator + int_vodid + StringTable.IntroExtension;
+                    string path = AppSettings.Instance.introFolder + StringTable.PathSeparator + recordId + StringTable.IntroExtension;
                     if (File.Exists(path))
                         File.Delete(path);
                 }
@@ -89,7 +89,7 @@ internal sealed class ItemActions
                 }
                 // If deleting the media throws, the row and caches are already gone, yet the
                 // method returns false.
-                if (checkBox_delfile)
+                if (deleteFile)
                 {
                     if (File.Exists(filepath))
                     {
@@ -121,7 +121,7 @@ internal sealed class ItemActions
     {
         decimal rank = Math.Floor(vod_rank);
   
-        if (rank == decimal.One|| rank == 2)
+        if (rank == 1 || rank == 2)
         {
             return ImageResources.LevelOneImage();
         }

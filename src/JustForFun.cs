@@ -205,7 +205,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
     /// Empty, but InitializeComponent subscribes it to Load. Removing it also means removing that
     /// subscription.
     /// </summary>
-    private void Skin411_about_Load(object sender, EventArgs e)
+    private void PaymentForm_Load(object sender, EventArgs e)
     {
 
     }
@@ -342,7 +342,7 @@ public sealed class PaymentForm : CCWin.Skin_VS
         this.Padding = new System.Windows.Forms.Padding(4, 4, 4, 0);
         this.Text = StringTable.PaymentFormTitle;
         this.TitleColor = System.Drawing.Color.White;
-        this.Load += new System.EventHandler(this.Skin411_about_Load);
+        this.Load += new System.EventHandler(this.PaymentForm_Load);
         ((System.ComponentModel.ISupportInitialize)(this.pictureBox_money)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();

@@ -10,13 +10,13 @@ static class Program
     [STAThread]
     static void Main()
     {
-        bool onlyOneNewCreated;
+        bool createdNew;
 
         // Only the first process creates the named event. A later process signals it and exits
         // without showing any UI. The static field keeps the handle open for the whole process.
-        SingleInstanceHandle = new EventWaitHandle(false, EventResetMode.AutoReset, StringTable.SingleInstanceEventName, out onlyOneNewCreated);
+        SingleInstanceHandle = new EventWaitHandle(false, EventResetMode.AutoReset, StringTable.SingleInstanceEventName, out createdNew);
 
-        if (!onlyOneNewCreated)                   //如果重复
+        if (!createdNew)                          //如果重复
         {
             SingleInstanceHandle.Set();           //激活已有实例
         }
@@ -24,8 +24,8 @@ static class Program
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            SplashForm ResSaveInfo = new SplashForm();
-            ResSaveInfo.ShowDialog();
+            SplashForm splash = new SplashForm();
+            splash.ShowDialog();
             Application.Run(new MainForm());
         }
     }

@@ -278,7 +278,7 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
 
         if (dlg.ShowDialog() == DialogResult.OK)
         {
-            this.coverPicture.Image = this.coverPicture.Image = FileShell.LoadImage(dlg.FileName);
+            this.coverPicture.Image = FileShell.LoadImage(dlg.FileName);
         }
     }
 
@@ -360,9 +360,9 @@ public sealed partial class RecordEditorForm : CCWin.Skin_VS
                     // Duration is parsed as a time of day, so anything past 23:59:59 throws and
                     // the default is kept. For example, "01:30:20" is 5420 s, halved to 2710 s,
                     // which formats as "0:45:10" (no zero padding, odd second dropped).
-                    DateTime imageTime1 = Convert.ToDateTime(FileMetadata.GetDuration(this.pathTextBox.Text));
-                    TimeSpan imageTime3 = new TimeSpan(0, 0, (imageTime1.Hour * 60 * 60 + imageTime1.Minute * 60 + imageTime1.Second) / 2);
-                    imageTime = string.Format(@"{0}:{1}:{2}", imageTime3.Hours, imageTime3.Minutes, imageTime3.Seconds);
+                    DateTime duration = Convert.ToDateTime(FileMetadata.GetDuration(this.pathTextBox.Text));
+                    TimeSpan middle = new TimeSpan(0, 0, (duration.Hour * 60 * 60 + duration.Minute * 60 + duration.Second) / 2);
+                    imageTime = string.Format(@"{0}:{1}:{2}", middle.Hours, middle.Minutes, middle.Seconds);
                 }
                 catch (Exception) { }
 

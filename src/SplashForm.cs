@@ -18,17 +18,17 @@ public sealed class SplashForm : CCWin.CCSkinMain
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.Label label_title;
     private System.Windows.Forms.PictureBox pictureBox_logo;
-    private System.Windows.Forms.Label labelRessaveinfo;
+    private System.Windows.Forms.Label statusLabel;
 
     public SplashForm()
     {
         InitializeComponent();
     }
-    private void SkinWelcome_Load(object sender, EventArgs e)
+    private void SplashForm_Load(object sender, EventArgs e)
     {
         // Lets the status label repaint before the blocking work that follows.
         Application.DoEvents();
-        labelRessaveinfo.Text = StringTable.CheckingVersionText;
+        statusLabel.Text = StringTable.CheckingVersionText;
         AppSettings.Instance = new AppSettings();
         // Folder layout: dataFolder sits under the startup folder, databaseFolder, imageFolder and
         // introFolder sit under dataFolder, and databaseFile sits in databaseFolder. settingsFile
@@ -46,18 +46,18 @@ public sealed class SplashForm : CCWin.CCSkinMain
         AppPaths.PageRepository = new AppPaths();
         UserStore.instance = new UserStore();
         Application.DoEvents();
-        labelRessaveinfo.Text = StringTable.LoadingDataText;
+        statusLabel.Text = StringTable.LoadingDataText;
 
-        List<string> lists = new List<string>();
-        lists.Add(AppSettings.Instance.appDataFolder);
-        lists.Add(AppSettings.Instance.dataFolder);
-        lists.Add(AppSettings.Instance.databaseFolder);
-        lists.Add(AppSettings.Instance.imageFolder);
-        lists.Add(AppSettings.Instance.introFolder);
+        List<string> folders = new List<string>();
+        folders.Add(AppSettings.Instance.appDataFolder);
+        folders.Add(AppSettings.Instance.dataFolder);
+        folders.Add(AppSettings.Instance.databaseFolder);
+        folders.Add(AppSettings.Instance.imageFolder);
+        folders.Add(AppSettings.Instance.introFolder);
 
         // These folders must exist before the database file is created in databaseFolder.
         // CreateDirectory also creates any missing parents.
-        foreach (string item in lists)
+        foreach (string item in folders)
         {
             if (!Directory.Exists(item))
             {
@@ -103,7 +103,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
     {
         this.label_title = new System.Windows.Forms.Label();
         this.pictureBox_logo = new System.Windows.Forms.PictureBox();
-        this.labelRessaveinfo = new System.Windows.Forms.Label();
+        this.statusLabel = new System.Windows.Forms.Label();
         ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).BeginInit();
         this.SuspendLayout();
         // 
@@ -129,17 +129,17 @@ public sealed class SplashForm : CCWin.CCSkinMain
         this.pictureBox_logo.TabIndex = 1;
         this.pictureBox_logo.TabStop = false;
         // 
-        // labelRessaveinfo
+        // statusLabel
         // 
-        this.labelRessaveinfo.Dock = System.Windows.Forms.DockStyle.Bottom;
-        this.labelRessaveinfo.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-        this.labelRessaveinfo.ForeColor = System.Drawing.Color.White;
-        this.labelRessaveinfo.Location = new System.Drawing.Point(8, 229);
-        this.labelRessaveinfo.Name = StringTable.StatusLabelName;
-        this.labelRessaveinfo.Size = new System.Drawing.Size(384, 27);
-        this.labelRessaveinfo.TabIndex = 2;
-        this.labelRessaveinfo.Text = StringTable.StatusLabelText;
-        this.labelRessaveinfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.statusLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
+        this.statusLabel.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        this.statusLabel.ForeColor = System.Drawing.Color.White;
+        this.statusLabel.Location = new System.Drawing.Point(8, 229);
+        this.statusLabel.Name = StringTable.StatusLabelName;
+        this.statusLabel.Size = new System.Drawing.Size(384, 27);
+        this.statusLabel.TabIndex = 2;
+        this.statusLabel.Text = StringTable.StatusLabelText;
+        this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
         // SplashForm
         // 
@@ -150,7 +150,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         this.ClientSize = new System.Drawing.Size(400, 260);
         this.CloseBoxSize = new System.Drawing.Size(0, 0);
         this.ControlBox = false;
-        this.Controls.Add(this.labelRessaveinfo);
+        this.Controls.Add(this.statusLabel);
         this.Controls.Add(this.pictureBox_logo);
         this.Controls.Add(this.label_title);
         this.Font = new System.Drawing.Font(StringTable.FontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -165,7 +165,7 @@ public sealed class SplashForm : CCWin.CCSkinMain
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = string.Empty;
         this.TopMost = true;
-        this.Load += new System.EventHandler(this.SkinWelcome_Load);
+        this.Load += new System.EventHandler(this.SplashForm_Load);
         ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
